@@ -4101,6 +4101,8 @@ namespace _4_fach_Ventilendstufe
                                 tbr_pic.TickFrequency = 1;
                             }
                             tbr_pic.Maximum = picmax;
+                            seqmem_calc();
+                            lbl_picmax.Text = Convert.ToString(picmax) + "/123";
                             picnr = 1;
                             pic_update();
                         }
