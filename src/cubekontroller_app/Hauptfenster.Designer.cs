@@ -183,6 +183,13 @@ namespace _4_fach_Ventilendstufe
             InitializeControlValues();
             EnableControls();
             comport.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);
+            if (Type.GetType("Mono.Runtime") != null) //Mono löst DataReceived nie aus: Empfang im UI-Thread per Timer abfragen
+            {
+                System.Windows.Forms.Timer empfang = new System.Windows.Forms.Timer(components);
+                empfang.Interval = 1;
+                empfang.Tick += delegate { while (comport.IsOpen && comport.BytesToRead > 0) port_DataReceived(comport, null); };
+                empfang.Start();
+            }
 
             //Spalten der EEPROM-Tabelle anlegen
             DataColumn column = eepromdatatable.Columns.Add("Speicher-" + '\r' + '\n' + "position", typeof(byte));
@@ -3940,6 +3947,7 @@ namespace _4_fach_Ventilendstufe
                         lbl_picmax.Text = Convert.ToString(picmax) + "/123";
                         cbx_fps.Text = Convert.ToString(eeprom_sequence[1]);
 
+                        Array.Clear(seq_name_ascii, 0, 18);
                         for (int i = 2; i < 20; i++)
                         {
                             if (eeprom_sequence[i] != 255)
@@ -3954,12 +3962,12 @@ namespace _4_fach_Ventilendstufe
                         }
                         tbx_seqname_edit.Text = Encoding.ASCII.GetString(seq_name_ascii);
 
-                        for (int i = 1; i < 4 * picmax; i++)
+                        for (int i = 1; i <= 4 * picmax; i++)
                         {
-                            pgb_eeprom_update.Value = (128 * (i + 20)) / (4 * picmax + 19);
+                            pgb_eeprom_update.Value = (128 * (i + 20)) / (4 * picmax + 20);
                             pic[i] = eeprom_sequence[19 + i];
                         }
-                        for (int i = 4 * picmax; i < 520; i++)
+                        for (int i = 4 * picmax + 1; i < 520; i++)
                         {
                             pic[i] = 0;
                         }

@@ -43,6 +43,13 @@ namespace cubekontroller_tests
             return Feld<Control>(name).Visible;
         }
 
+        //Wechselt auf die Seite (0 Sequenzeditor, 1 Synchronisation, 2 Konsole, 3 Setup)
+        public void Seite(int index)
+        {
+            Feld<TabControl>("tbc_main").SelectedIndex = index;
+            Application.DoEvents();
+        }
+
         //Klick auf ein Steuerelement; Schaltflächen über PerformClick, Bilder über ihr Click-Ereignis
         public void Klick(string name)
         {

@@ -313,7 +313,7 @@ namespace cubekontroller_tests
         {
             string datei = Path.Combine(ordner, "konsole.txt");
             b.Klick("btn_allLED");
-            b.Feld<TabControl>("tbc_main").SelectedIndex = 2; //Seite Konsole
+            b.Seite(2);
             Bedienung.Dialog(delegate { b.Klick("btnSpeichern"); }, datei);
             StringAssert.Contains("PC: VD\r\nPC: 224\r\n", File.ReadAllText(datei));
             Assert.AreEqual(b.Konsole, File.ReadAllText(datei));
