@@ -154,7 +154,7 @@ namespace cubekontroller_tests
                         //Meldung oder Infofenster: Text merken und bestätigen
                         FieldInfo meldung = form.GetType().GetField("msgbox_text", privat);
                         gesehen = meldung != null ? (string)meldung.GetValue(form) : Beschriftungen(form);
-                        (Knopf(form, antwort) ?? Knopf(form, "OK") ?? Knopf(form, "&OK")).PerformClick();
+                        (Knopf(form, antwort) ?? Knopf(form, "OK")).PerformClick();
                     }
                 }
             };

@@ -97,6 +97,19 @@ namespace cubekontroller_tests
             return b.Feld<DataTable>("eepromdatatable").Rows[platz - 1].ItemArray;
         }
 
+        //Name eines Speicherplatzes in der Tabelle, ohne die Nullbytes dahinter
+        string Name(int platz)
+        {
+            return ((string)Zeile(platz)[2]).TrimEnd('\0');
+        }
+
+        //Die letzten n Zeilen, die der Cube empfing
+        string Zuletzt(int n)
+        {
+            List<string> zeilen = cube.Empfangen;
+            return string.Join(",", zeilen.GetRange(zeilen.Count - n, n).ToArray());
+        }
+
         [Test]
         public void Verbinden_liest_das_EEPROM_und_Trennen_sendet_MA_und_DP()
         {
@@ -143,9 +156,9 @@ namespace cubekontroller_tests
             Assert.AreEqual(128, b.Feld<DataTable>("eepromdatatable").Rows.Count);
             Assert.AreEqual(new object[] { (byte)1, "0", "<leer>", (byte)0 }, Zeile(1));
             Assert.AreEqual("5", Zeile(2)[1]);
-            Assert.AreEqual("Eins", ((string)Zeile(2)[2]).TrimEnd('\0'));
+            Assert.AreEqual("Eins", Name(2));
             Assert.AreEqual((byte)1, Zeile(2)[3]);
-            Assert.AreEqual("Zwei", ((string)Zeile(5)[2]).TrimEnd('\0'));
+            Assert.AreEqual("Zwei", Name(5));
             Assert.AreEqual("2/128", b.Text("lbl_memused_seq"));
             Assert.AreEqual(2, b.Feld<ProgressBar>("pgb_memused").Value);
             ComboBox auswahl = b.Feld<ComboBox>("cbx_seq_sel");
@@ -175,7 +188,7 @@ namespace cubekontroller_tests
             Assert.AreEqual("PA,7,NS," + Kopf(2, 10, "Lauf") + ",255,0,0,128,3,3,3,224,NF", LetzterSchreibvorgang());
             Assert.AreEqual(28, cube.Gesendet.FindAll(z => z == "KK").Count); //28 Bytes, je ein KK
             Assert.AreEqual("10", Zeile(7)[1]);
-            Assert.AreEqual("Lauf", ((string)Zeile(7)[2]).TrimEnd('\0'));
+            Assert.AreEqual("Lauf", Name(7));
             Assert.AreEqual((byte)2, Zeile(7)[3]);
             Assert.AreEqual(Color.White, b.Feld<TextBox>("tbx_seqname").BackColor);
         }
@@ -206,7 +219,7 @@ namespace cubekontroller_tests
             Assert.AreEqual("1/123", b.Text("lbl_picmax")); //der Editor bleibt, wie er ist
             MitTabelle(delegate { b.Klick("btn_send_array"); });
             Assert.AreEqual("PA,3,NS," + Kopf(2, 5, "Datei") + ",255,255,255,224,0,255,0,64,NF", LetzterSchreibvorgang());
-            Assert.AreEqual("Datei", ((string)Zeile(3)[2]).TrimEnd('\0'));
+            Assert.AreEqual("Datei", Name(3));
         }
 
         [Test]
@@ -226,7 +239,7 @@ namespace cubekontroller_tests
             b.Feld<TextBox>("tbx_rename").Text = "Neu";
             MitTabelle(delegate { b.Klick("btn_rename"); });
             Assert.AreEqual("PA,4,NS," + Kopf(2, 5, "Neu") + ",NF", LetzterSchreibvorgang());
-            Assert.AreEqual("Neu", ((string)Zeile(4)[2]).TrimEnd('\0'));
+            Assert.AreEqual("Neu", Name(4));
             StringAssert.Contains("Es wurde keine Sequenz ausgewählt", Bedienung.Dialog(delegate { b.Klick("btn_rename"); }, "OK"));
 
             Auswaehlen(0);
@@ -263,8 +276,7 @@ namespace cubekontroller_tests
             Auswaehlen(0);
             b.Klick("btn_playseq");
             Warten(() => cube.Zeilen("   spielt Platz 12: ").Count > 0);
-            List<string> empfangen = cube.Empfangen;
-            Assert.AreEqual("LS,12,MA", string.Join(",", empfangen.GetRange(empfangen.Count - 3, 3).ToArray()));
+            Assert.AreEqual("LS,12,MA", Zuletzt(3));
             Assert.IsFalse(b.Feld<CheckBox>("chbx_preview").Checked);
 
             b.Feld<ComboBox>("cbx_seq_sel").SelectedIndex = -1;
@@ -293,7 +305,7 @@ namespace cubekontroller_tests
             Auswaehlen(0);
             b.Klick("btn_seq_edit");
             Warten(() => b.Text("btn_seq_edit") == "anzeigen");
-            Assert.AreEqual("TX,8", string.Join(",", cube.Empfangen.GetRange(cube.Empfangen.Count - 2, 2).ToArray()));
+            Assert.AreEqual("TX,8", Zuletzt(2));
             b.Klick("btn_seq_edit");
             Assert.AreEqual(0, b.Feld<TabControl>("tbc_main").SelectedIndex);
             Assert.AreEqual("go", b.Text("btn_seq_edit"));
