@@ -4111,6 +4111,7 @@ namespace _4_fach_Ventilendstufe
                             tbr_pic.Maximum = picmax;
                             seqmem_calc();
                             lbl_picmax.Text = Convert.ToString(picmax) + "/123";
+                            cbx_fps.Text = Convert.ToString(Convert.ToByte(s[2]));
                             picnr = 1;
                             pic_update();
                         }

@@ -283,8 +283,11 @@ namespace cubekontroller_tests
 
             Aktion(3);
             b.Feld<TextBox>("tbx_seqname_edit").Text = "";
+            b.Feld<ComboBox>("cbx_fps").SelectedItem = "5";
             Bedienung.Dialog(delegate { b.Klick("btn_seqload"); }, datei);
             Assert.AreEqual("Welle", b.Text("tbx_seqname_edit"));
+            Assert.AreEqual("10", b.Text("cbx_fps"));
+            Assert.AreEqual(100, b.Feld<System.Windows.Forms.Timer>("timer1").Interval);
             Assert.AreEqual("3/123", b.Text("lbl_picmax"));
             Assert.AreEqual(3, b.Feld<ProgressBar>("pgb_seqmem").Value);
             Assert.AreEqual(3, b.Feld<TrackBar>("tbr_pic").Maximum);
