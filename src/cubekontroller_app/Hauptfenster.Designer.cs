@@ -182,12 +182,13 @@ namespace _4_fach_Ventilendstufe
             InitializeComponent();
             InitializeControlValues();
             EnableControls();
-            comport.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);
+            MethodInvoker empfangen = delegate { while (comport.IsOpen && comport.BytesToRead > 0) port_DataReceived(comport, null); };
+            comport.DataReceived += delegate { BeginInvoke(empfangen); }; //Empfang nicht im Thread des Ports, sondern im UI-Thread abarbeiten
             if (Type.GetType("Mono.Runtime") != null) //Mono löst DataReceived nie aus: Empfang im UI-Thread per Timer abfragen
             {
                 System.Windows.Forms.Timer empfang = new System.Windows.Forms.Timer(components);
                 empfang.Interval = 1;
-                empfang.Tick += delegate { while (comport.IsOpen && comport.BytesToRead > 0) port_DataReceived(comport, null); };
+                empfang.Tick += delegate { empfangen(); };
                 empfang.Start();
             }
 
@@ -2269,6 +2270,11 @@ namespace _4_fach_Ventilendstufe
                             MessageBox.Show(this, "Es wurde keine Datei ausgewählt.\nBitte wählen Sie eine Datei über die Schaltfläche '...' aus.",
                                 "Bitte Quelle angeben", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
+                        catch (Exception fehler) when (fehler is FormatException || fehler is OverflowException || fehler is IndexOutOfRangeException) //Wenn die Datei ungültige Werte enthält --> Fehlermeldung
+                        {
+                            MessageBox.Show(this, "Die Datei enthält ungültige Werte.\nBitte wählen Sie eine gültige Datei über die Schaltfläche '...' aus.",
+                                "Fehler beim Laden der Datei", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
                     }
                 }
                 else //Wenn keine Speicherposition angegeben wurde --> Fehlermeldung
@@ -2337,7 +2343,7 @@ namespace _4_fach_Ventilendstufe
         //Sequenz umbenennen
         private void btn_rename_Click(object sender, EventArgs e)
         {
-            if (cbx_refps.SelectedIndex != -1)
+            if (cbx_seq_sel.SelectedIndex != -1)
             {
                 if (tbx_rename.Text != "")
                 {
@@ -2381,6 +2387,12 @@ namespace _4_fach_Ventilendstufe
         //Geschwindigkeit ändern
         private void btn_refps_Click(object sender, EventArgs e)
         {
+            if ((cbx_seq_sel.SelectedIndex == -1) || (cbx_refps.SelectedIndex == -1)) //Wenn keine Sequenz oder Geschwindigkeit ausgewählt wurde --> Fehlermeldung
+            {
+                MessageBox.Show(this, "Es wurde keine Sequenz oder keine Geschwindigkeit ausgewählt.\nBitte wählen Sie eine Sequenz und die neue Geschwindigkeit aus!",
+                    "Es wurde keine Sequenz ausgewählt", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             send_array[0] = eeprom_index[0, (del_menue[cbx_seq_sel.SelectedIndex] - 1)];
             send_array[1] = Convert.ToByte(cbx_refps.Text);
             for (int t = 2; t < 20; t++)
@@ -2580,6 +2592,12 @@ namespace _4_fach_Ventilendstufe
         {
             if (btn_seq_edit.Text == "go")
             {
+                if (cbx_seq_sel.SelectedIndex == -1) //Wenn keine Sequenz ausgewählt wurde --> Fehlermeldung
+                {
+                    MessageBox.Show(this, "Es wurde keine Sequenz ausgewählt.\nBitte wählen Sie eine Sequenz aus, welche bearbeitet werden soll!",
+                        "Es wurde keine Sequenz ausgewählt", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
                 pgb_eeprom_update.Value = 0;
                 eeprom_ctr_seq = 0;
                 sendData("TX");
@@ -4087,7 +4105,7 @@ namespace _4_fach_Ventilendstufe
                 {
                     if ((myStream = openFile.OpenFile()) != null)
                     {
-                        StreamReader datareader = new StreamReader(openFile.OpenFile());
+                        StreamReader datareader = new StreamReader(myStream);
                         import_result = Convert.ToString(datareader.ReadToEnd());
                         System.Threading.Thread.Sleep(50);
                         myStream.Close();

@@ -240,7 +240,15 @@ namespace cubekontroller_tests
             MitTabelle(delegate { b.Klick("btn_rename"); });
             Assert.AreEqual("PA,4,NS," + Kopf(2, 5, "Neu") + ",NF", LetzterSchreibvorgang());
             Assert.AreEqual("Neu", Name(4));
+            //ohne Sequenz, auch wenn eine Geschwindigkeit gewählt ist: Meldung, nichts gesendet
+            b.Feld<TextBox>("tbx_rename").Text = "Neu2";
+            b.Feld<ComboBox>("cbx_refps").SelectedItem = "10";
             StringAssert.Contains("Es wurde keine Sequenz ausgewählt", Bedienung.Dialog(delegate { b.Klick("btn_rename"); }, "OK"));
+            StringAssert.Contains("Es wurde keine Sequenz oder keine Geschwindigkeit ausgewählt", Bedienung.Dialog(delegate { b.Klick("btn_refps"); }, "OK"));
+            Auswaehlen(0);
+            b.Feld<ComboBox>("cbx_refps").SelectedIndex = -1;
+            StringAssert.Contains("Es wurde keine Sequenz oder keine Geschwindigkeit ausgewählt", Bedienung.Dialog(delegate { b.Klick("btn_refps"); }, "OK"));
+            Assert.AreEqual("EU", Zuletzt(1));
 
             Auswaehlen(0);
             b.Feld<ComboBox>("cbx_refps").SelectedItem = "20";
@@ -300,6 +308,10 @@ namespace cubekontroller_tests
             b.Klick("btn_lvl3_on");
             b.Feld<ComboBox>("cbx_fps").SelectedItem = "2";
             Hochladen("Kurz", "10");
+
+            //ohne gewählte Sequenz: Meldung, der Cube erhält kein TX
+            StringAssert.Contains("Es wurde keine Sequenz ausgewählt", Bedienung.Dialog(delegate { b.Klick("btn_seq_edit"); }, "OK"));
+            Assert.AreEqual("EU", Zuletzt(1));
 
             //Platz 9 laden: drei Bilder, das letzte mit den LEDs 331-333
             Auswaehlen(0);
