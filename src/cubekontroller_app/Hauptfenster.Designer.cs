@@ -2058,11 +2058,11 @@ namespace _4_fach_Ventilendstufe
                 }
                 else if (cmbPortName.Text != "")        //Wenn nicht verbunden >> Wird neue Verbindung aufgebaut
                 {
-                    comport.BaudRate = Convert.ToInt32("19200");
-                    comport.DataBits = Convert.ToInt32("8");
-                    comport.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "One");
-                    comport.Parity = (Parity)Enum.Parse(typeof(Parity), "None");
-                    comport.PortName = Convert.ToString(cmbPortName.Text);
+                    comport.BaudRate = 19200;
+                    comport.DataBits = 8;
+                    comport.StopBits = StopBits.One;
+                    comport.Parity = Parity.None;
+                    comport.PortName = cmbPortName.Text;
                     anwesendRegler = false;
                     beenden = false;
                     comport.Open();
