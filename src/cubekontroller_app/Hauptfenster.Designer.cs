@@ -2199,11 +2199,9 @@ namespace _4_fach_Ventilendstufe
                     tbx_seqname.BackColor = Color.White;
                     if (rdb_send_seq.Checked)
                     {
-                        byte send_to_page;
-                        var array = new byte[18];
+                        byte[] array;
                         seq_send_ctr = 0;
-                        send_to_page = Convert.ToByte(picmax);
-                        send_array[0] = Convert.ToByte(send_to_page);
+                        send_array[0] = Convert.ToByte(picmax);
                         array = Encoding.ASCII.GetBytes(tbx_seqname.Text);
                         send_array[1] = Convert.ToByte(cbx_fps.Text);
                         for (int t = 1; t < tbx_seqname.Text.Length + 1; t++)
@@ -2221,21 +2219,19 @@ namespace _4_fach_Ventilendstufe
                         tobeupdated = true;
                         bytestosend = 19 + 4 * send_array[0];
                         sendData("PA");                                                                         //Sendet PA um Adresse des zu schreibenden EEPROM-Bereiches zu übertragen
-                        sendData(Convert.ToString(cbx_page.Text));      //Sendet Page-Nummer
+                        sendData(cbx_page.Text);      //Sendet Page-Nummer
                         sendData("NS");                                                         //Sendet NS um mitzuteilen dass nun die Sequenz folgt
                         seq_send();                                                     //Startet das Senden der Sequenz
                     }
                     if (rdb_send_txt.Checked) //Quelle ist .txt Datei
                     {
-                        byte send_to_page;
-                        var array = new byte[18];
+                        byte[] array;
                         seq_send_ctr = 0;
 
 
                         try
                         {
-                            send_to_page = Convert.ToByte(s[1]);                                            //Zu überschreibende Page
-                            send_array[0] = Convert.ToByte(send_to_page);
+                            send_array[0] = Convert.ToByte(s[1]);                                           //Bildanzahl
                             array = Encoding.ASCII.GetBytes(tbx_seqname.Text);
                             send_array[1] = Convert.ToByte(s[2]);                                           //FPS
                             //Sequenzname bearbeiten und in die zu sendende Sequenz schreiben
@@ -2261,7 +2257,7 @@ namespace _4_fach_Ventilendstufe
                             tobeupdated = true;
                             bytestosend = 19 + 4 * send_array[0];
                             sendData("PA");                                                                         //Sendet PA um Adresse des zu schreibenden EEPROM-Bereiches zu übertragen
-                            sendData(Convert.ToString(cbx_page.Text));      //Sendet Page-Nummer
+                            sendData(cbx_page.Text);      //Sendet Page-Nummer
                             sendData("NS");                                                         //Sendet NS um mitzuteilen dass nun die Sequenz folgt
                             seq_send();                                                     //Startet das Senden der Sequenz
                         }
@@ -2349,9 +2345,7 @@ namespace _4_fach_Ventilendstufe
                 {
                     send_array[0] = eeprom_index[0, (del_menue[cbx_seq_sel.SelectedIndex] - 1)];
                     send_array[1] = eeprom_index[1, (del_menue[cbx_seq_sel.SelectedIndex] - 1)];
-                    var array = new byte[18];
-                    Array.Clear(array, 0, 18);
-                    array = Encoding.ASCII.GetBytes(tbx_rename.Text);
+                    var array = Encoding.ASCII.GetBytes(tbx_rename.Text);
                     for (int t = 1; t < (tbx_rename.Text.Length + 1); t++)
                     {
                         send_array[t + 1] = array[t - 1];
@@ -4106,7 +4100,7 @@ namespace _4_fach_Ventilendstufe
                     if ((myStream = openFile.OpenFile()) != null)
                     {
                         StreamReader datareader = new StreamReader(myStream);
-                        import_result = Convert.ToString(datareader.ReadToEnd());
+                        import_result = datareader.ReadToEnd();
                         System.Threading.Thread.Sleep(50);
                         myStream.Close();
                         s = import_result.Split('\n', ';');
