@@ -4206,8 +4206,7 @@ namespace _4_fach_Ventilendstufe
             tbr_pic.Value = picnr;
             for (int i = 0; i < 5; i++)
             {
-                int temp = pic[picnr * 4 - i];
-                int test = temp;
+                int test = pic[picnr * 4 - i];
                 int pow = 1;
                 for (int t = 0; t < 8; t++)
                 {
