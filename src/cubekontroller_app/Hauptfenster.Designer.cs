@@ -40,7 +40,7 @@ namespace _4_fach_Ventilendstufe
         int bytestosend; //Gibt die Anzahl der gesendeten Datenbytes einer Sequenz an
 
         bool to_eeprom;
-        string[] s;
+        string[] txt_values;
         bool read_settings;
         bool beenden;
 
@@ -2231,9 +2231,9 @@ namespace _4_fach_Ventilendstufe
 
                         try
                         {
-                            send_array[0] = Convert.ToByte(s[1]);                                           //Bildanzahl
+                            send_array[0] = Convert.ToByte(txt_values[1]);                                           //Bildanzahl
                             array = Encoding.ASCII.GetBytes(tbx_seqname.Text);
-                            send_array[1] = Convert.ToByte(s[2]);                                           //FPS
+                            send_array[1] = Convert.ToByte(txt_values[2]);                                           //FPS
                             //Sequenzname bearbeiten und in die zu sendende Sequenz schreiben
                             for (int t = 1; t < tbx_seqname.Text.Length + 1; t++)           //Schreibt den neuen Namen aus der textbox
                             {
@@ -2245,9 +2245,9 @@ namespace _4_fach_Ventilendstufe
                             }
                             for (int t = 0; t < 492; t++)
                             {
-                                if (t + 3 <= s.Length - 2)
+                                if (t + 3 <= txt_values.Length - 2)
                                 {
-                                    send_array[t + 20] = Convert.ToByte(s[t + 3]);
+                                    send_array[t + 20] = Convert.ToByte(txt_values[t + 3]);
                                 }
                                 else
                                 {
@@ -2424,7 +2424,7 @@ namespace _4_fach_Ventilendstufe
             einstellungen_laden();
             try
             {
-                tbx_seqname.Text = s[0];
+                tbx_seqname.Text = txt_values[0];
             }
             catch { }
         }
@@ -2435,7 +2435,7 @@ namespace _4_fach_Ventilendstufe
             einstellungen_laden();
             try
             {
-                tbx_seqname_edit.Text = s[0];
+                tbx_seqname_edit.Text = txt_values[0];
             }
             catch { }
         }
@@ -4103,13 +4103,13 @@ namespace _4_fach_Ventilendstufe
                         import_result = datareader.ReadToEnd();
                         System.Threading.Thread.Sleep(50);
                         myStream.Close();
-                        s = import_result.Split('\n', ';');
-                        int size = s.Length;
+                        txt_values = import_result.Split('\n', ';');
+                        int size = txt_values.Length;
                         if (to_eeprom == false)
                         {
                             for (int i = 3; i < size - 1; i++)
                             {
-                                pic[i - 2] = Convert.ToByte(s[i]);
+                                pic[i - 2] = Convert.ToByte(txt_values[i]);
                             }
                             picmax = (size - 2) / 4;
                             if (picmax > 20)
@@ -4123,7 +4123,7 @@ namespace _4_fach_Ventilendstufe
                             tbr_pic.Maximum = picmax;
                             seqmem_calc();
                             lbl_picmax.Text = Convert.ToString(picmax) + "/123";
-                            cbx_fps.Text = Convert.ToString(Convert.ToByte(s[2]));
+                            cbx_fps.Text = Convert.ToString(Convert.ToByte(txt_values[2]));
                             picnr = 1;
                             pic_update();
                         }
