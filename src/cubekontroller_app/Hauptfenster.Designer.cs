@@ -157,7 +157,7 @@ namespace _4_fach_Ventilendstufe
         private System.Windows.Forms.Button btn_seqload;
         private System.Windows.Forms.Button btn_spalte1_off;
         private System.Windows.Forms.Button btn_spalte1_on;
-        private System.Windows.Forms.Label llbl_spalte1;
+        private System.Windows.Forms.Label lbl_spalte1;
         private System.Windows.Forms.Label lbl_allLEDs;
         private System.Windows.Forms.Label lbl_lvl2;
         private System.Windows.Forms.Label lbl_lvl3;
@@ -260,7 +260,7 @@ namespace _4_fach_Ventilendstufe
             this.btn_spalte2_off = new System.Windows.Forms.Button();
             this.btn_spalte1_off = new System.Windows.Forms.Button();
             this.btn_spalte1_on = new System.Windows.Forms.Button();
-            this.llbl_spalte1 = new System.Windows.Forms.Label();
+            this.lbl_spalte1 = new System.Windows.Forms.Label();
             this.lbl_allLEDs = new System.Windows.Forms.Label();
             this.lbl_lvl2 = new System.Windows.Forms.Label();
             this.lbl_lvl3 = new System.Windows.Forms.Label();
@@ -629,7 +629,7 @@ namespace _4_fach_Ventilendstufe
             this.gbx_ledop.Controls.Add(this.btn_spalte2_off);
             this.gbx_ledop.Controls.Add(this.btn_spalte1_off);
             this.gbx_ledop.Controls.Add(this.btn_spalte1_on);
-            this.gbx_ledop.Controls.Add(this.llbl_spalte1);
+            this.gbx_ledop.Controls.Add(this.lbl_spalte1);
             this.gbx_ledop.Controls.Add(this.lbl_allLEDs);
             this.gbx_ledop.Controls.Add(this.lbl_lvl2);
             this.gbx_ledop.Controls.Add(this.lbl_lvl3);
@@ -727,14 +727,14 @@ namespace _4_fach_Ventilendstufe
             this.btn_spalte1_on.UseVisualStyleBackColor = true;
             this.btn_spalte1_on.Click += new System.EventHandler(this.btn_spalte1_on_Click);
             // 
-            // llbl_spalte1
+            // lbl_spalte1
             // 
-            this.llbl_spalte1.AutoSize = true;
-            this.llbl_spalte1.Location = new System.Drawing.Point(164, 61);
-            this.llbl_spalte1.Name = "llbl_spalte1";
-            this.llbl_spalte1.Size = new System.Drawing.Size(43, 13);
-            this.llbl_spalte1.TabIndex = 50;
-            this.llbl_spalte1.Text = "Spalte1";
+            this.lbl_spalte1.AutoSize = true;
+            this.lbl_spalte1.Location = new System.Drawing.Point(164, 61);
+            this.lbl_spalte1.Name = "lbl_spalte1";
+            this.lbl_spalte1.Size = new System.Drawing.Size(43, 13);
+            this.lbl_spalte1.TabIndex = 50;
+            this.lbl_spalte1.Text = "Spalte1";
             // 
             // lbl_allLEDs
             // 
@@ -859,7 +859,7 @@ namespace _4_fach_Ventilendstufe
             this.btn_seqsave.Size = new System.Drawing.Size(127, 23);
             this.btn_seqsave.TabIndex = 48;
             this.btn_seqsave.Text = "Sequenz exportieren...";
-            this.btn_seqsave.Click += new System.EventHandler(this.btn_seqsave_Click_2);
+            this.btn_seqsave.Click += new System.EventHandler(this.btn_seqsave_Click);
             this.btn_seqsave.UseVisualStyleBackColor = true;
             // 
             // gbx_sequenzsetup
@@ -948,7 +948,7 @@ namespace _4_fach_Ventilendstufe
             this.btn_seqload.Size = new System.Drawing.Size(127, 23);
             this.btn_seqload.TabIndex = 47;
             this.btn_seqload.Text = "Sequenz importieren...";
-            this.btn_seqload.Click += new System.EventHandler(this.btn_seqload_Click_2);
+            this.btn_seqload.Click += new System.EventHandler(this.btn_seqload_Click);
             this.btn_seqload.UseVisualStyleBackColor = true;
             // 
             // tbr_pic
@@ -2429,7 +2429,7 @@ namespace _4_fach_Ventilendstufe
             catch { }
         }
         //Datei vom seq laden
-        private void btn_seqload_Click_2(object sender, EventArgs e)
+        private void btn_seqload_Click(object sender, EventArgs e)
         {
             to_eeprom = false;
             einstellungen_laden();
@@ -2441,7 +2441,7 @@ namespace _4_fach_Ventilendstufe
         }
 
         //Sequenz speichern
-        private void btn_seqsave_Click_2(object sender, EventArgs e)
+        private void btn_seqsave_Click(object sender, EventArgs e)
         {
             if (tbx_seqname_edit.Text != "")
             {
